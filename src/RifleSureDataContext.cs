@@ -19,7 +19,7 @@ namespace LanroRex
         private static MappingSource mappingSource = new AttributeMappingSource();
 
         public RifleSureDataContext() :
-            base(melvinix.Properties.Settings.Default.NewDataSQLConnectionString,
+            base(LanroRex.Properties.Settings.Default.NewDataSQLConnectionString,
             RifleSureDataContext.mappingSource)
         {
         }
