@@ -43,7 +43,7 @@ namespace LanroRex.Classes
 
         public static void UpdateCustomerBankingDetail(String CustNumber, BankingDetail CBD)
         {
-            Customer my_data = new Customer();
+            Customer my_data;
             using (MelvinixDataContext my_ent = new MelvinixDataContext())
             {
                 // FirstOrDefault takes one match if several customers share the number; with none,
